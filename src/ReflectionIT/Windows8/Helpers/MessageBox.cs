@@ -8,7 +8,6 @@ namespace ReflectionIT.Windows8.Helpers {
     public static async Task<MessageBoxResult> ShowAsync(string messageBoxText, string caption, MessageBoxButton button)
     {
       MessageDialog dialog = new MessageDialog(messageBoxText, caption);
-      IUICommand command;
 
       // Stays None if the dialog closes without any command being invoked.
       var result = MessageBoxResult.None;
@@ -31,7 +30,7 @@ namespace ReflectionIT.Windows8.Helpers {
         dialog.CancelCommandIndex = (uint)(dialog.Commands.Count - 1); // index 0 is default!
       }
 
-      command = await dialog.ShowAsync();
+      await dialog.ShowAsync();
       return result;
     }
 
