@@ -37,8 +37,7 @@ namespace ReflectionIT.Windows8.Helpers {
     public static async Task<MessageBoxResult> ShowAsync(string messageBoxText)
     {
       // A null caption gives a dialog with no title.
-      MessageBoxResult result = await ShowAsync(messageBoxText, null, MessageBoxButton.OK);
-      return result;
+      return await ShowAsync(messageBoxText, null, MessageBoxButton.OK);
     }
   }
 }
